@@ -1,0 +1,6 @@
+namespace MelreRa
+{
+    public enum enumEPS_PROMO_TYPE
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MelreRa
+{
+    public enum enumTipoStampaVisSubTotale
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MelreRa
+{
+    public enum enum_EPS_CONNECTIVITY_TEST_REQUESTED
+    {
+    }
+}

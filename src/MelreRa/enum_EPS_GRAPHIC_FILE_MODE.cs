@@ -1,0 +1,6 @@
+namespace MelreRa
+{
+    public enum enum_EPS_GRAPHIC_FILE_MODE
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MelreRa
+{
+    public enum enum_EPS_MEMORY_DUMP
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace MelreRa
+{
+    public enum enum_EPS_TAX_COUNTER_TYPE
+    {
+    }
+}
