@@ -97,7 +97,7 @@ namespace MelreRa {
         }
         
         public void Dispose() {
-            Finalize();
+            UnadviseAll();
             System.GC.SuppressFinalize(this);
         }
     }

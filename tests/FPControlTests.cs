@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using MelreRa;
 using Xunit;
@@ -72,7 +73,7 @@ public class FPControlTests
     }
 
     [Fact]
-    public void DisposeUnadvisesEverySinkWithoutThrowing()
+    public void DisposeOrTheCollectorUnadvisesEverySinkWithoutThrowing()
     {
         __MivolixFPControl_Event events = CreateEvents();
         events.add_FPError(First);
@@ -82,5 +83,20 @@ public class FPControlTests
         Printer.RaiseFPError(5, 1001);
 
         Assert.Empty(heard);
+
+        AddHandlersAndDropTheProvider();
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+        Printer.RaiseFPError(6, 7);
+
+        Assert.Empty(heard);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void AddHandlersAndDropTheProvider()
+    {
+        __MivolixFPControl_Event events = CreateEvents();
+        events.add_FPError(First);
+        events.add_FPError(Second);
     }
 }

@@ -1,6 +1,10 @@
 namespace MelreRa {
     internal sealed partial class __MivolixFPControl_EventProvider {
-        private void Finalize() {
+        ~__MivolixFPControl_EventProvider() {
+            UnadviseAll();
+        }
+        
+        private void UnadviseAll() {
             lock(this) {
                 try {
                     if ((m_ConnectionPoint != null)) {
