@@ -27,26 +27,8 @@ namespace MelreRa {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                        199,
-                        40,
-                        246,
-                        0,
-                        51,
-                        177,
-                        50,
-                        72,
-                        183,
-                        114,
-                        27,
-                        206,
-                        7,
-                        3,
-                        55,
-                        112});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            System.Guid tmpIID = typeof(MelreRa.__MivolixFPControl).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
